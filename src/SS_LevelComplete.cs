@@ -25,7 +25,7 @@ public class SS_LevelComplete : MonoBehaviour
         Debug.Log(SceneManager.GetActiveScene().name + PlayerPrefs.GetInt(SceneManager.GetActiveScene().name));
         if(GameObject.Find("Shoot"))
         {
-            GameObject.Find("Shoot").gameObject.SetActive(false);
+            GameObject.Find("Shoot").SetActive(false);
         }
     }
     void Start()

@@ -30,8 +30,6 @@ public class GameObject : Object
         All.Add(this);
     }
 
-    public GameObject gameObject => this;
-
     public static GameObject Find(string name) => All.FirstOrDefault(o => o.activeSelf && o.name == name);
 
     public void SetActive(bool value)
